@@ -58,12 +58,10 @@ namespace HoneywellDriver
         /// </summary>
         public cWIFISignal GetWIFISignal()
         {
-            cWIFISignal existingEvent = new cWIFISignal
+            return new cWIFISignal
             {
                 m_szText = "Not Supported"
             };
-
-            return existingEvent;
         }
 
         public cHoneyWellDeviceInfo IsHoneyWellDevice()
